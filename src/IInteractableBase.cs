@@ -1,0 +1,5 @@
+public interface IInteractableBase
+{
+    bool IsTimeLocked();
+    bool IsPermLocked();
+}

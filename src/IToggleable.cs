@@ -1,0 +1,4 @@
+public interface IToggleable
+{
+    void Toggle();
+}
